@@ -13,7 +13,7 @@ public class GateAnimation : MonoBehaviour
     private GameObject[][] gateContainer = new GameObject[2][];
     void Start()
     {
-        var vectorKLaenge = transform.InverseTransformDirection(Vector3.forward);
+        transform.InverseTransformDirection(Vector3.forward);
         gateContainer[0] = lGate;
         gateContainer[1] = rGate;
     }
